@@ -25,7 +25,11 @@ namespace 像素坐标三角板.MultiLanguage {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return null;
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("像素坐标三角板.MultiLanguage.App_zhcn", typeof(App_zhcn).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
@@ -36,9 +40,10 @@ namespace 像素坐标三角板.MultiLanguage {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
             get {
-                return null;
+                return resourceCulture;
             }
             set {
+                resourceCulture = value;
             }
         }
         
@@ -47,7 +52,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmAbout_lblContact {
             get {
-                return null;
+                return ResourceManager.GetString("frmAbout_lblContact", resourceCulture);
             }
         }
         
@@ -56,7 +61,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmAbout_lblHelpDescript {
             get {
-                return null;
+                return ResourceManager.GetString("frmAbout_lblHelpDescript", resourceCulture);
             }
         }
         
@@ -65,7 +70,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmAbout_lblOfficialWebsite {
             get {
-                return null;
+                return ResourceManager.GetString("frmAbout_lblOfficialWebsite", resourceCulture);
             }
         }
         
@@ -74,7 +79,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmAbout_lblPubDate {
             get {
-                return null;
+                return ResourceManager.GetString("frmAbout_lblPubDate", resourceCulture);
             }
         }
         
@@ -83,7 +88,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmAbout_lblUpdate {
             get {
-                return null;
+                return ResourceManager.GetString("frmAbout_lblUpdate", resourceCulture);
             }
         }
         
@@ -92,7 +97,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmAbout_lblVersion {
             get {
-                return null;
+                return ResourceManager.GetString("frmAbout_lblVersion", resourceCulture);
             }
         }
         
@@ -101,7 +106,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_columnHeader0_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_columnHeader0_text", resourceCulture);
             }
         }
         
@@ -110,7 +115,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_columnHeader1_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_columnHeader1_text", resourceCulture);
             }
         }
         
@@ -119,7 +124,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_columnHeader2_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_columnHeader2_text", resourceCulture);
             }
         }
         
@@ -128,7 +133,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_columnHeader4_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_columnHeader4_text", resourceCulture);
             }
         }
         
@@ -137,7 +142,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_columnHeader5_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_columnHeader5_text", resourceCulture);
             }
         }
         
@@ -146,7 +151,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_tBtnAbout_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_tBtnAbout_text", resourceCulture);
             }
         }
         
@@ -155,7 +160,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_tBtnLanguage_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_tBtnLanguage_text", resourceCulture);
             }
         }
         
@@ -164,7 +169,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_tBtnNewTask_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_tBtnNewTask_text", resourceCulture);
             }
         }
         
@@ -173,7 +178,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_tBtnOpen_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_tBtnOpen_text", resourceCulture);
             }
         }
         
@@ -182,7 +187,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_tBtnSave_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_tBtnSave_text", resourceCulture);
             }
         }
         
@@ -191,7 +196,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmMain_tBtnTopMost_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmMain_tBtnTopMost_text", resourceCulture);
             }
         }
         
@@ -200,7 +205,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_gbxFinish_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_gbxFinish_text", resourceCulture);
             }
         }
         
@@ -209,7 +214,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_gbxStep1_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_gbxStep1_text", resourceCulture);
             }
         }
         
@@ -218,7 +223,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_gbxStep2_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_gbxStep2_text", resourceCulture);
             }
         }
         
@@ -227,7 +232,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_label1_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_label1_text", resourceCulture);
             }
         }
         
@@ -236,7 +241,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_lblFinishDescript_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_lblFinishDescript_text", resourceCulture);
             }
         }
         
@@ -245,7 +250,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_rbStep1_ExistProcess_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_rbStep1_ExistProcess_text", resourceCulture);
             }
         }
         
@@ -254,7 +259,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_rbStep1_NewProcess_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_rbStep1_NewProcess_text", resourceCulture);
             }
         }
         
@@ -263,7 +268,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmNewTask_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmNewTask_text", resourceCulture);
             }
         }
         
@@ -272,7 +277,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmProcessList_btnSearch_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmProcessList_btnSearch_text", resourceCulture);
             }
         }
         
@@ -281,7 +286,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmProcessList_cPath_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmProcessList_cPath_text", resourceCulture);
             }
         }
         
@@ -290,7 +295,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmProcessList_cProcessName_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmProcessList_cProcessName_text", resourceCulture);
             }
         }
 
@@ -299,7 +304,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmProcessList_lblAllDescription_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmProcessList_lblAllDescription_text", resourceCulture);
             }
         }
         
@@ -308,7 +313,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmProcessList_lblTip_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmProcessList_lblTip_text", resourceCulture);
             }
         }
         
@@ -317,7 +322,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string frmProcessList_text {
             get {
-                return null;
+                return ResourceManager.GetString("frmProcessList_text", resourceCulture);
             }
         }
         
@@ -326,7 +331,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_AutoSaveFailure {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_AutoSaveFailure", resourceCulture);
             }
         }
         
@@ -335,7 +340,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_AutoSaveLog {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_AutoSaveLog", resourceCulture);
             }
         }
         
@@ -344,7 +349,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Browser {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Browser", resourceCulture);
             }
         }
         
@@ -353,7 +358,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_btnPrevious {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_btnPrevious", resourceCulture);
             }
         }
         
@@ -362,7 +367,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Cancel {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Cancel", resourceCulture);
             }
         }
         
@@ -371,7 +376,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Choose {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Choose", resourceCulture);
             }
         }
         
@@ -380,7 +385,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Continue {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Continue", resourceCulture);
             }
         }
         
@@ -389,7 +394,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_CurrentProcess {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_CurrentProcess", resourceCulture);
             }
         }
         
@@ -398,7 +403,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_FinishAction {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_FinishAction", resourceCulture);
             }
         }
         
@@ -407,7 +412,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Guide2NewTask {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Guide2NewTask", resourceCulture);
             }
         }
         
@@ -416,7 +421,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_HasPaused {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_HasPaused", resourceCulture);
             }
         }
         
@@ -425,7 +430,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Hour {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Hour", resourceCulture);
             }
         }
         
@@ -434,7 +439,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Minute {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Minute", resourceCulture);
             }
         }
         
@@ -443,7 +448,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_NextAction {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_NextAction", resourceCulture);
             }
         }
         
@@ -452,7 +457,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_ObserveringProcess {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_ObserveringProcess", resourceCulture);
             }
         }
         
@@ -461,7 +466,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_OK {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_OK", resourceCulture);
             }
         }
         
@@ -470,7 +475,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Over1Min_WhenContinue {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Over1Min_WhenContinue", resourceCulture);
             }
         }
         
@@ -479,7 +484,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Pause {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Pause", resourceCulture);
             }
         }
         
@@ -488,7 +493,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_PleaseInputAgrs {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_PleaseInputAgrs", resourceCulture);
             }
         }
         
@@ -497,7 +502,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_PleaseMakeSure {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_PleaseMakeSure", resourceCulture);
             }
         }
         
@@ -506,7 +511,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_ProcessInfo_Refuse {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_ProcessInfo_Refuse", resourceCulture);
             }
         }
         
@@ -515,7 +520,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_RecordCycle {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_RecordCycle", resourceCulture);
             }
         }
         
@@ -524,7 +529,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Result {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Result", resourceCulture);
             }
         }
         
@@ -533,7 +538,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Second {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Second", resourceCulture);
             }
         }
         
@@ -542,7 +547,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Stop {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Stop", resourceCulture);
             }
         }
         
@@ -551,7 +556,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_Sure2StopTask {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_Sure2StopTask", resourceCulture);
             }
         }
         
@@ -560,7 +565,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_UseWhatWay_Existed {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_UseWhatWay_Existed", resourceCulture);
             }
         }
         
@@ -569,7 +574,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_UseWhatWay_NewOne {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_UseWhatWay_NewOne", resourceCulture);
             }
         }
         
@@ -578,7 +583,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string MultiLanguage_Const_ViewingProcessHasExist {
             get {
-                return null;
+                return ResourceManager.GetString("MultiLanguage_Const_ViewingProcessHasExist", resourceCulture);
             }
         }
         
@@ -587,7 +592,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string productName {
             get {
-                return null;
+                return ResourceManager.GetString("productName", resourceCulture);
             }
         }
         
@@ -596,7 +601,7 @@ namespace 像素坐标三角板.MultiLanguage {
         /// </summary>
         internal static string SaveFileFormat {
             get {
-                return null;
+                return ResourceManager.GetString("SaveFileFormat", resourceCulture);
             }
         }
     }
